@@ -1,0 +1,24 @@
+using UnityEngine;
+
+
+
+public partial class Players : MonoBehaviour
+{
+    void Awake()
+    {
+        if (instance == null)
+        {
+            instance = this;
+            DontDestroyOnLoad(this);
+        }
+        else
+        {
+            Destroy(this);
+        }
+    }
+
+    public void Stay()
+    {
+        transform.position = new Vector2(2f, 2f);
+    }
+}
