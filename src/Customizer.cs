@@ -4,6 +4,10 @@ using UnityEngine;
 
 public partial class Customizer : MonoBehaviour
 {
+    public Sprite[] spr;
+    public SpriteRenderer sr;
+    int index;
+
     void Update()
     {
         for (int i = 0; i < spr.Length; i++) //cambiando entre sprites

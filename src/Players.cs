@@ -4,6 +4,8 @@ using UnityEngine;
 
 public partial class Players : MonoBehaviour
 {
+    public static Players instance;
+
     void Awake()
     {
         if (instance == null)
