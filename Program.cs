@@ -2,7 +2,7 @@
 using System;
 using System.Reflection;
 
-var customizer = new Customizer { spr = new[] { "red", "blue" }, sr = new() };
+var customizer = new Customizer { spr = ["red", "blue"], sr = new() };
 object[] scene = { new Players(), customizer, new ManagerScenes() };
 var flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 for (var name = "Awake"; name != null; name = Console.ReadLine())

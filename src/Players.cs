@@ -15,7 +15,7 @@ public partial class Players : MonoBehaviour
         }
         else
         {
-            Destroy(this);
+            Destroy(gameObject);
         }
     }
 

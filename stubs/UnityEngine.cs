@@ -17,14 +17,10 @@ public class SpriteRenderer
 public class MonoBehaviour
 {
     public Transform transform = new();
+    public object gameObject;
 
-    public static void Destroy(object obj)
-    {
-    }
-
-    public static void DontDestroyOnLoad(object obj)
-    {
-    }
+    public static void Destroy(object obj) { }
+    public static void DontDestroyOnLoad(object obj) { }
 }
 
 public static class Random
